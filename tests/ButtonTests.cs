@@ -35,7 +35,7 @@ public class ButtonTests
 
     [Fact]
     public void ShowadsShowsTheInterstitialOnce() =>
-        Assert.EndsWith($"interstitial {Id}INTERSTITIAL_AD_UNIT_ID\nSHOW AD XXX\n", Run(null, "showads", "showads"));
+        Assert.EndsWith($"Top\nGoogle Mobile Ads shows interstitial {Id}INTERSTITIAL_AD_UNIT_ID\nSHOW AD XXX\n", Run(null, "showads", "showads"));
 
     [Fact]
     public void ShowrewardadssShowsTheRewardedVideoOnce() =>
