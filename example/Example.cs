@@ -1,5 +1,4 @@
-// The engine's part: starts Unity Ads, creates the two scripts, sends them Start and presses the
-// buttons named on the command line, as a UI Button's OnClick does.
+// The engine's part: starts Unity Ads, creates both scripts, sends them Start, presses the buttons.
 using System;
 using UnityEngine.Advertisements;
 using static System.Reflection.BindingFlags;

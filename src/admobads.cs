@@ -65,6 +65,7 @@ public class admobads : MonoBehaviour
         {
             Debug.Log("star ads");
            rewardBasedVideo.Show();
+           RequestRewardBasedVideo();
 
         }
     }
@@ -77,6 +78,7 @@ public class admobads : MonoBehaviour
         {
             interstitial.Show();
             Debug.Log("SHOW AD XXX");
+            RequestInterstitialAds();
         }
     }
   

@@ -34,10 +34,10 @@ public class ButtonTests
         Assert.EndsWith($"banner {Id}BANNER_AD_UNIT_ID 320x50 at Top\n", Run(null));
 
     [Fact]
-    public void ShowadsShowsTheInterstitialOnce() =>
-        Assert.EndsWith($"Top\nGoogle Mobile Ads shows interstitial {Id}INTERSTITIAL_AD_UNIT_ID\nSHOW AD XXX\n", Run(null, "showads", "showads"));
+    public void ShowadsShowsTheInterstitialAgain() =>
+        Assert.EndsWith($"XXX\nGoogle Mobile Ads shows interstitial {Id}INTERSTITIAL_AD_UNIT_ID\nSHOW AD XXX\nAD LOADED XXX\n", Run(null, "showads", "showads"));
 
     [Fact]
-    public void ShowrewardadssShowsTheRewardedVideoOnce() =>
-        Assert.EndsWith($"rewarded video {Id}REWARDED_AD_UNIT_ID\ngetstart\n", Run(null, "showrewardadss", "showrewardadss"));
+    public void ShowrewardadssShowsTheRewardedVideoAgain() =>
+        Assert.EndsWith($"request\ngetstart\nstar ads\nGoogle Mobile Ads shows rewarded video {Id}REWARDED_AD_UNIT_ID\nstar request\n", Run(null, "showrewardadss", "showrewardadss"));
 }
